@@ -62,9 +62,7 @@ namespace DorsaRo
             int 物体曝光度_D = Convert.ToInt32(inifile.GetDoubleValue("ENVIRONMENT", "DirectLightingIntensityDay") * 10);
             int Bloom强度_D = Convert.ToInt32(inifile.GetDoubleValue("BLOOM", "AmountDay") * 10);
             int 云层强度_D = Convert.ToInt32(inifile.GetDoubleValue("SKY", "CloudsIntensityDay") * 10);
-            // The key string here begins with a space, exactly as in the matching write for the
-            // day value. Any change to the key must be made at both places.
-            int 雾亮度_D = Convert.ToInt32(inifile.GetDoubleValue("ENVIRONMENT", " FogColorMultiplierDay") * 10);
+            int 雾亮度_D = Convert.ToInt32(inifile.GetDoubleValue("ENVIRONMENT", "FogColorMultiplierDay") * 10);
             int ENB亮度_N = Convert.ToInt32(inifile.GetDoubleValue("ENVIRONMENT", "AmbientLightingIntensityNight") * 10);
             int 环境光源_N = Convert.ToInt32(inifile.GetDoubleValue("ENVIRONMENT", "PointLightingIntensityNight") * 10);
             int 物体光泽度_N = Convert.ToInt32(inifile.GetDoubleValue("ENVIRONMENT", "SpecularAmountMultiplierNight") * 10);
@@ -72,7 +70,7 @@ namespace DorsaRo
             int 物体曝光度_N = Convert.ToInt32(inifile.GetDoubleValue("ENVIRONMENT", "DirectLightingIntensityNight") * 10);
             int Bloom强度_N = Convert.ToInt32(inifile.GetDoubleValue("BLOOM", "AmountNight") * 10);
             int 云层强度_N = Convert.ToInt32(inifile.GetDoubleValue("SKY", "CloudsIntensityNight") * 10);
-            int 雾亮度_N = Convert.ToInt32(inifile.GetDoubleValue("ENVIRONMENT", " FogColorMultiplierNight") * 10);
+            int 雾亮度_N = Convert.ToInt32(inifile.GetDoubleValue("ENVIRONMENT", "FogColorMultiplierNight") * 10);
 
             // Each read value is capped at the slider's Maximum. For example, a stored 5.0 becomes
             // 50, which shows as 40 on a slider whose Maximum is 40. Nothing raises values below
@@ -385,6 +383,8 @@ namespace DorsaRo
             bool.TryParse(开启景深_D, out 开启景深);
             bool.TryParse(开启ssil, out ssil);
             bool.TryParse(开启Bloom_D, out 开启Bloom);
+            bool.TryParse(阴影修正, out 阴影修正开关);
+            bool.TryParse(色彩矫正, out 色彩矫正开关);
             int.TryParse(Bloom质量, out Bloom质量值);
             int.TryParse(SSAO质量, out SSAO质量值);
             /////判断读取到的值是否大于滑动条的最大值，////////////////////
@@ -643,9 +643,7 @@ namespace DorsaRo
             inifile.SetValue("SKY", "CloudsIntensityDay", value.ToString());
 
             value = Convert.ToDouble(白天雾亮度.Value) / 10;
-            // This key string begins with a space, matching the read. The night key below does
-            // not, while its read does.
-            inifile.SetValue("ENVIRONMENT", " FogColorMultiplierDay", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "FogColorMultiplierDay", value.ToString());
 
             value = Convert.ToDouble(夜晚ENB亮度.Value) / 10;
             inifile.SetValue("ENVIRONMENT", "AmbientLightingIntensityNight", value.ToString());
@@ -875,9 +873,7 @@ namespace DorsaRo
 
         private void 访问论坛按钮_Click(object sender, EventArgs e)
         {
-            // The link string starts with a space before the scheme and is passed to the shell as
-            // it stands.
-            System.Diagnostics.Process.Start(" http://forum.example/forum-1.html");
+            System.Diagnostics.Process.Start("http://forum.example/forum-1.html");
         }
 
         private void 版本检查按钮_Click(object sender, EventArgs e)

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -76,6 +77,30 @@ namespace DorsaRo.Tests
                 Assert.Contains("Quality=0", lines);
                 Assert.StartsWith("; Stand-in for", lines[0]);
                 Assert.Equal("UnknownKey=7", lines[lines.IndexOf("[ENVIRONMENT]") + 1]);
+            }
+        }
+
+        [Fact]
+        public void ShadowFixPaletteAndFogRoundTripUnderTheirKeys()
+        {
+            string text = Ui.Stub.Replace("ShadowObjectsFix=true", "ShadowObjectsFix=false")
+                .Replace("UsePaletteTexture=true", "UsePaletteTexture=false");
+            using (mainForm form = Ui.Show(text))
+            {
+                Assert.False(Ui.Find<CheckBox>(form, "阴影修正选项").Checked);
+                Assert.False(Ui.Find<CheckBox>(form, "色彩矫正选项").Checked);
+                Assert.Equal(10, Ui.Find<TrackBar>(form, "白天雾亮度").Value);
+                Assert.Equal(7, Ui.Find<TrackBar>(form, "夜晚雾亮度").Value);
+                Ui.Find<TrackBar>(form, "白天雾亮度").Value = 20;
+
+                Ui.Dismissing(form, () => Ui.Find<Button>(form, "应用设置按钮").PerformClick());
+
+                var lines = Ui.IniLines;
+                Assert.Contains("ShadowObjectsFix=false", lines);
+                Assert.Contains("UsePaletteTexture=false", lines);
+                Assert.Contains("FogColorMultiplierDay=2", lines);
+                Assert.Contains("FogColorMultiplierNight=" + 0.7, lines);
+                Assert.Equal(text.Split('\n').Length, File.ReadAllText(Ui.IniPath).Split('\n').Length);
             }
         }
 
