@@ -280,10 +280,7 @@ namespace DorsaRo
             int 底端颜色_D = Convert.ToInt32(inifile.GetDoubleValue("SKY", "GradientIntensity") * 10);
             int 星空亮度 = Convert.ToInt32(inifile.GetDoubleValue("SKY", "StarsIntensity") * 10);
             int 极光亮度值 = Convert.ToInt32(inifile.GetDoubleValue("SKY", "AuroraBorealisIntensity") * 10);
-            // This reads the same key as 太阳光晕值 below, so the sliders 日冕大小 and 太阳光晕 both start from
-            // one stored number. When saving, whichever of the two is written last decides the
-            // stored value.
-            int 日冕大小值 = Convert.ToInt32(inifile.GetDoubleValue("SKY", "SunCoronaIntensity") * 10);
+            int 日冕大小值 = Convert.ToInt32(inifile.GetDoubleValue("SKY", "SunCoronaCurve") * 10);
             int 阳光强度值 = Convert.ToInt32(inifile.GetDoubleValue("SKY", "SunIntensity") * 10);
             int 月光强度值 = Convert.ToInt32(inifile.GetDoubleValue("SKY", "MoonIntensity") * 10);
             int 太阳光晕值 = Convert.ToInt32(inifile.GetDoubleValue("SKY", "SunCoronaIntensity") * 10);
@@ -481,7 +478,7 @@ namespace DorsaRo
             SSAO间接光照增幅= Convert.ToInt32(inifile.GetDoubleValue("SSAO_SSIL", "ILAmount") * 10);
             景深渐变时间 = Convert.ToInt32(inifile.GetDoubleValue("DEPTHOFFIELD", "FadeTime") * 10);
 
-            // Only the two range sliders, whose Maximum is 80, are capped here.
+            // Each read value is capped at its slider's Maximum, as on the other tabs.
             if (白天SSAO范围.Maximum >= SSAO_D)
                 白天SSAO范围.Value = SSAO_D;
             else 白天SSAO范围.Value = 白天SSAO范围.Maximum;
@@ -493,11 +490,17 @@ namespace DorsaRo
             Label_白天SSAO范围.Text = 白天SSAO范围.Value.ToString();
             Label_夜晚SSAO范围.Text = 夜晚SSAO范围.Value.ToString();
 
-            // These three sliders are assigned without a cap. A value beyond Maximum (50, 50 and
-            // 30), or below 0, makes the TrackBar setter throw.
-            SSAO阴影强度.Value = SSAO根部阻塞;
-            SSAO亮度叠加度.Value = SSAO间接光照增幅;
-            DOF渐变时间.Value = 景深渐变时间;
+            if (SSAO阴影强度.Maximum >= SSAO根部阻塞)
+                SSAO阴影强度.Value = SSAO根部阻塞;
+            else SSAO阴影强度.Value = SSAO阴影强度.Maximum;
+
+            if (SSAO亮度叠加度.Maximum >= SSAO间接光照增幅)
+                SSAO亮度叠加度.Value = SSAO间接光照增幅;
+            else SSAO亮度叠加度.Value = SSAO亮度叠加度.Maximum;
+
+            if (DOF渐变时间.Maximum >= 景深渐变时间)
+                DOF渐变时间.Value = 景深渐变时间;
+            else DOF渐变时间.Value = DOF渐变时间.Maximum;
 
             
             //////把滑动条的值赋值给label//////////////////
@@ -723,10 +726,8 @@ namespace DorsaRo
             value = Convert.ToDouble(极光亮度.Value) / 10;
             inifile.SetValue("SKY", "AuroraBorealisIntensity", value.ToString());
 
-            // SunCoronaIntensity is written twice. The 太阳光晕 write below comes later, so that
-            // slider's value is what ends up stored.
             value = Convert.ToDouble(日冕大小.Value) / 10;
-            inifile.SetValue("SKY", "SunCoronaIntensity", value.ToString());
+            inifile.SetValue("SKY", "SunCoronaCurve", value.ToString());
 
             value = Convert.ToDouble(阳光强度.Value) / 10;
             inifile.SetValue("SKY", "SunIntensity", value.ToString());

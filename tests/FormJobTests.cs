@@ -12,7 +12,7 @@ namespace DorsaRo.Tests
         {
             string text = Ui.Stub.Replace("AmbientLightingIntensityDay=1.3", "AmbientLightingIntensityDay=5.0")
                 .Replace("SamplingQuality=1", "SamplingQuality=0").Replace("UseIndirectLighting=false", "UseIndirectLighting=true")
-                .Replace("Quality=1", "Quality=2");
+                .Replace("Quality=1", "Quality=2").Replace("ILAmount=1", "ILAmount=6").Replace("FadeTime=0.8", "FadeTime=3.5");
             using (mainForm form = Ui.Show(text))
             {
                 Assert.Equal(15, Ui.Find<TrackBar>(form, "白天物体曝光度").Value);
@@ -22,6 +22,10 @@ namespace DorsaRo.Tests
                 Assert.Equal(20, Ui.Find<TrackBar>(form, "星光亮度").Value);
                 Assert.Equal(35, Ui.Find<TrackBar>(form, "白天SSAO范围").Value);
                 Assert.Equal(15, Ui.Find<TrackBar>(form, "SSAO阴影强度").Value);
+                Assert.Equal(50, Ui.Find<TrackBar>(form, "SSAO亮度叠加度").Value);
+                Assert.Equal(30, Ui.Find<TrackBar>(form, "DOF渐变时间").Value);
+                Assert.Equal(25, Ui.Find<TrackBar>(form, "日冕大小").Value);
+                Assert.Equal(14, Ui.Find<TrackBar>(form, "太阳光晕").Value);
                 Assert.True(Ui.Find<RadioButton>(form, "ssao3").Checked);
                 Assert.True(Ui.Find<RadioButton>(form, "Bloom1").Checked);
                 Assert.True(Ui.Find<CheckBox>(form, "Bloom开关").Checked);
@@ -56,6 +60,7 @@ namespace DorsaRo.Tests
                 Ui.Find<TrackBar>(form, "窗户亮度").Value = 100;
                 Ui.Find<TrackBar>(form, "夜晚云层次").Value = 0;
                 Ui.Find<TrackBar>(form, "白天SSAO范围").Value = 80;
+                Ui.Find<TrackBar>(form, "日冕大小").Value = 39;
                 Ui.Find<CheckBox>(form, "DOF开关").Checked = true;
                 Ui.Find<CheckBox>(form, "SSAO开关").Checked = false;
                 Ui.Find<RadioButton>(form, "ssao3").Checked = true;
@@ -65,11 +70,13 @@ namespace DorsaRo.Tests
 
                 Assert.Equal(new[] { "已成功应用设置!" }, messages);
                 var lines = Ui.IniLines;
-                Assert.Contains("AmbientLightingIntensityDay=" + 3.3, lines);
+                Assert.Contains("AmbientLightingIntensityDay=3.3", lines);
                 Assert.Contains("Intensity=10", lines);
                 Assert.Contains("CloudsCurveNight=0", lines);
                 Assert.Contains("FadeFogRangeDay=8", lines);
-                Assert.Contains("DirectLightingIntensityDay=" + 1.5, lines);
+                Assert.Contains("DirectLightingIntensityDay=1.5", lines);
+                Assert.Contains("SunCoronaCurve=3.9", lines);
+                Assert.Contains("SunCoronaIntensity=1.4", lines);
                 Assert.Contains("EnableDepthOfField=true", lines);
                 Assert.Contains("EnableAmbientOcclusion=false", lines);
                 Assert.Contains("SamplingQuality=0", lines);
@@ -99,7 +106,7 @@ namespace DorsaRo.Tests
                 Assert.Contains("ShadowObjectsFix=false", lines);
                 Assert.Contains("UsePaletteTexture=false", lines);
                 Assert.Contains("FogColorMultiplierDay=2", lines);
-                Assert.Contains("FogColorMultiplierNight=" + 0.7, lines);
+                Assert.Contains("FogColorMultiplierNight=0.7", lines);
                 Assert.Equal(text.Split('\n').Length, File.ReadAllText(Ui.IniPath).Split('\n').Length);
             }
         }
