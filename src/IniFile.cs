@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 
 namespace DorsaRo
@@ -30,12 +31,13 @@ namespace DorsaRo
         }
 
         /// <summary>
-        /// GetValue read as a double in the current culture; 0 where it is missing or not a number.
+        /// GetValue read as a double with a point as the decimal separator, whatever the system
+        /// settings; 0 where it is missing or not a number.
         /// </summary>
         public double GetDoubleValue(string section, string key)
         {
             double value;
-            double.TryParse(GetValue(section, key), out value);
+            double.TryParse(GetValue(section, key), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
             return value;
         }
 

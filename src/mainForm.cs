@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -604,8 +605,8 @@ namespace DorsaRo
         
         /// <summary>
         /// Writes every control back to the file in one pass, dividing each slider by 10. For
-        /// example, 12 is saved as 1.2. double.ToString uses the current culture, so the decimal
-        /// separator follows the system settings.
+        /// example, 12 is saved as 1.2, with a point as the decimal separator whatever the system
+        /// settings.
         /// </summary>
         private void 应用设置按钮_Click(object sender, EventArgs e)
         {
@@ -625,124 +626,124 @@ namespace DorsaRo
              
 
             value = Convert.ToDouble(白天ENB亮度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "AmbientLightingIntensityDay", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "AmbientLightingIntensityDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天环境光源.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "PointLightingIntensityDay", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "PointLightingIntensityDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天物体光泽度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "SpecularAmountMultiplierDay", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "SpecularAmountMultiplierDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天环境阴影强度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "AmbientLightingCurveDay", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "AmbientLightingCurveDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天物体曝光度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "DirectLightingIntensityDay", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "DirectLightingIntensityDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天Bloom强度.Value) / 10;
-            inifile.SetValue("BLOOM", "AmountDay", value.ToString());
+            inifile.SetValue("BLOOM", "AmountDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天云层强度.Value) / 10;
-            inifile.SetValue("SKY", "CloudsIntensityDay", value.ToString());
+            inifile.SetValue("SKY", "CloudsIntensityDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天雾亮度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "FogColorMultiplierDay", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "FogColorMultiplierDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚ENB亮度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "AmbientLightingIntensityNight", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "AmbientLightingIntensityNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚环境光源.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "PointLightingIntensityNight", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "PointLightingIntensityNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚物体光泽度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "SpecularAmountMultiplierNight", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "SpecularAmountMultiplierNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚环境阴影强度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "AmbientLightingCurveNight", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "AmbientLightingCurveNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚物体曝光度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "DirectLightingIntensityNight", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "DirectLightingIntensityNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚Bloom强度.Value) / 10;
-            inifile.SetValue("BLOOM", "AmountNight", value.ToString());
+            inifile.SetValue("BLOOM", "AmountNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚云层强度.Value) / 10;
-            inifile.SetValue("SKY", "CloudsIntensityNight", value.ToString());
+            inifile.SetValue("SKY", "CloudsIntensityNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚雾亮度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "FogColorMultiplierNight", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "FogColorMultiplierNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天火光强度.Value) / 10;
-            inifile.SetValue("FIRE", "IntensityDay", value.ToString());
+            inifile.SetValue("FIRE", "IntensityDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天火光对比度.Value) / 10;
-            inifile.SetValue("FIRE", "CurveDay", value.ToString());
+            inifile.SetValue("FIRE", "CurveDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天光源高光度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "SpecularFromLightDay", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "SpecularFromLightDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天物体通透效果.Value) / 10;
-            inifile.SetValue("OBJECT", "SubSurfaceScatteringMultiplierDay", value.ToString());
+            inifile.SetValue("OBJECT", "SubSurfaceScatteringMultiplierDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天皮肤通透效果.Value) / 10;
-            inifile.SetValue("OBJECT", "SubSurfaceScatteringPowerDay", value.ToString());
+            inifile.SetValue("OBJECT", "SubSurfaceScatteringPowerDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天山涧雾强度.Value) / 10;
-            inifile.SetValue("VOLUMETRICFOG", "IntensityDay", value.ToString());
+            inifile.SetValue("VOLUMETRICFOG", "IntensityDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天星形光辉.Value) / 10;
-            inifile.SetValue("LIGHTSPRITE", "IntensityDay", value.ToString());
+            inifile.SetValue("LIGHTSPRITE", "IntensityDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚火光强度.Value) / 10;
-            inifile.SetValue("FIRE", "IntensityNight", value.ToString());
+            inifile.SetValue("FIRE", "IntensityNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚火光对比度.Value) / 10;
-            inifile.SetValue("FIRE", "CurveNight", value.ToString());
+            inifile.SetValue("FIRE", "CurveNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚光源高光度.Value) / 10;
-            inifile.SetValue("ENVIRONMENT", "SpecularFromLightNight", value.ToString());
+            inifile.SetValue("ENVIRONMENT", "SpecularFromLightNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚物体通透效果.Value) / 10;
-            inifile.SetValue("OBJECT", "SubSurfaceScatteringMultiplierNight", value.ToString());
+            inifile.SetValue("OBJECT", "SubSurfaceScatteringMultiplierNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚皮肤通透效果.Value) / 10;
-            inifile.SetValue("OBJECT", "SubSurfaceScatteringPowerNight", value.ToString());
+            inifile.SetValue("OBJECT", "SubSurfaceScatteringPowerNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚山涧雾强度.Value) / 10;
-            inifile.SetValue("VOLUMETRICFOG", "IntensityNight", value.ToString());
+            inifile.SetValue("VOLUMETRICFOG", "IntensityNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚星形光辉.Value) / 10;
-            inifile.SetValue("LIGHTSPRITE", "IntensityNight", value.ToString());
+            inifile.SetValue("LIGHTSPRITE", "IntensityNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(窗户亮度.Value) / 10;
-            inifile.SetValue("WINDOWLIGHT", "Intensity", value.ToString());
+            inifile.SetValue("WINDOWLIGHT", "Intensity", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(天空亮度.Value) / 10;
-            inifile.SetValue("SKY", "GradientIntensity", value.ToString());
+            inifile.SetValue("SKY", "GradientIntensity", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(星光亮度.Value) / 10;
-            inifile.SetValue("SKY", "StarsIntensity", value.ToString());
+            inifile.SetValue("SKY", "StarsIntensity", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(极光亮度.Value) / 10;
-            inifile.SetValue("SKY", "AuroraBorealisIntensity", value.ToString());
+            inifile.SetValue("SKY", "AuroraBorealisIntensity", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(日冕大小.Value) / 10;
-            inifile.SetValue("SKY", "SunCoronaCurve", value.ToString());
+            inifile.SetValue("SKY", "SunCoronaCurve", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(阳光强度.Value) / 10;
-            inifile.SetValue("SKY", "SunIntensity", value.ToString());
+            inifile.SetValue("SKY", "SunIntensity", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(月光强度.Value) / 10;
-            inifile.SetValue("SKY", "MoonIntensity", value.ToString());
+            inifile.SetValue("SKY", "MoonIntensity", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(太阳光晕.Value) / 10;
-            inifile.SetValue("SKY", "SunCoronaIntensity", value.ToString());
+            inifile.SetValue("SKY", "SunCoronaIntensity", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(白天云层次.Value) / 10;
-            inifile.SetValue("SKY", "CloudsCurveDay", value.ToString());
+            inifile.SetValue("SKY", "CloudsCurveDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚云层次.Value) / 10;
-            inifile.SetValue("SKY", "CloudsCurveNight", value.ToString());
+            inifile.SetValue("SKY", "CloudsCurveNight", value.ToString(CultureInfo.InvariantCulture));
 
             // Effect switches are stored as the literal strings "true" and "false", which
             // bool.TryParse reads back at load.
@@ -832,19 +833,19 @@ namespace DorsaRo
 
             // These advanced sliders follow the same divide-by-10 rule as the rest.
             value = Convert.ToDouble(白天SSAO范围.Value) / 10;
-            inifile.SetValue("SSAO_SSIL", "FadeFogRangeDay", value.ToString());
+            inifile.SetValue("SSAO_SSIL", "FadeFogRangeDay", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(夜晚SSAO范围.Value) / 10;
-            inifile.SetValue("SSAO_SSIL", "FadeFogRangeNight", value.ToString());
+            inifile.SetValue("SSAO_SSIL", "FadeFogRangeNight", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(SSAO阴影强度.Value) / 10;
-            inifile.SetValue("SSAO_SSIL", "AOAmount", value.ToString());
+            inifile.SetValue("SSAO_SSIL", "AOAmount", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(SSAO亮度叠加度.Value) / 10;
-            inifile.SetValue("SSAO_SSIL", "ILAmount", value.ToString());
+            inifile.SetValue("SSAO_SSIL", "ILAmount", value.ToString(CultureInfo.InvariantCulture));
 
             value = Convert.ToDouble(DOF渐变时间.Value) / 10;
-            inifile.SetValue("DEPTHOFFIELD", "FadeTime", value.ToString());
+            inifile.SetValue("DEPTHOFFIELD", "FadeTime", value.ToString(CultureInfo.InvariantCulture));
 
              
             #endregion
